@@ -18,7 +18,7 @@ namespace Dorlalix.P5.Interop.KeFore
 	/// Months are numbered from one, unlike zero-based month indices, so zero is not a valid
 	/// member.
 	/// </summary>
-	public enum tagCalendarMonth
+	public enum CalendarMonth
 	{
 		cmJanuary = 1,
 		cmFebruary = 2,
@@ -34,7 +34,7 @@ namespace Dorlalix.P5.Interop.KeFore
 		cmDecember = 12
 	}
 
-	public enum tagCalendarWeekOfMonth
+	public enum CalendarWeekOfMonth
 	{
 		womNone = 0,
 		womFirst = 1,
@@ -48,7 +48,7 @@ namespace Dorlalix.P5.Interop.KeFore
 		womLast = 5
 	}
 
-	public enum tagForeMethodType
+	public enum ForeMethodType
 	{
 		fmtArithmetic = 0,
 		fmtPointwise = 1,

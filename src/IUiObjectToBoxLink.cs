@@ -8,9 +8,7 @@ namespace Dorlalix.P5.Interop.KeFore
     using Dorlalix.P5.Interop.Forms;
     using Dorlalix.P5.Interop.Fore;
     using Dorlalix.P5.Interop.MsXml2;
-    using Dorlalix.P5.Interop.ForeCollections;
     using Dorlalix.P5.Interop.Metabase;
-    using Dorlalix.P5.Interop.ForeIO;
     using Dorlalix.P5.Interop.ForeSystem;
     using Dorlalix.P5.Interop.Marshalers;
 
