@@ -6,7 +6,6 @@ namespace Dorlalix.P5.Interop.KeFore
 	using System.Runtime.CompilerServices;
 	using Dorlalix.P5.Interop.Marshalers;
 	
-	
 	/// <summary>
 	/// Определяет уровень совместимости с ActiveX объектами <see cref="IRepositoryScriptManager" />.
 	/// </summary>

@@ -68,7 +68,7 @@ HRESULT give(void *p, void **out);
 typedef struct { void **at; int n; } List;
 void list_add(List *l, void *p);
 void list_del(List *l, int i);
-/* The object's plain vtable and a plain object answering iid (only IUnknown when iid is 0). */
+/* A vtable with no members of its own, and a new object answering iid (only IUnknown when 0). */
 extern void *const VT_PLAIN[];
 void *plain_new(const GUID *iid);
 
@@ -95,5 +95,4 @@ void *module_new(void);
 void *sharedparams_new(void);
 void *task_new(void);
 void *ui_new(int params);
-extern const GUID IID_IResourceObject;
 #endif

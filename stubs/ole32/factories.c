@@ -6,7 +6,7 @@
 static const GUID IID_IMetabaseObjectFactory = PLATFORM(0x10);
 static const GUID IID_IMetabaseUpdateObjectExParams = PLATFORM(0x08);
 static const GUID IID_IDocumentBase = KEFORE(0x6AAD);
-const GUID IID_IResourceObject = KEFORE(0x6B04);
+static const GUID IID_IResourceObject = KEFORE(0x6B04);
 
 typedef struct { Obj o; int kind; } Factory;
 typedef struct { Obj o; char *data; size_t len; } Module;
