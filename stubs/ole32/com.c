@@ -80,6 +80,12 @@ void list_del(List *l, int i)
     memmove(l->at + i, l->at + i + 1, (--l->n - i) * sizeof *l->at);
 }
 
+void list_clear(List *l)
+{
+    while (l->n)
+        list_del(l, 0);
+}
+
 void *const VT_PLAIN[] = { DISPATCH };
 void *plain_new(const GUID *iid) { return obj_new(sizeof(Obj), 1, iid, VT_PLAIN); }
 
@@ -97,6 +103,12 @@ BSTR bstr_new(const WCHAR *s, uint32_t n)
 uint32_t bstr_len(BSTR b) { return b ? ((uint32_t *)b)[-1] / 2 : 0; }
 BSTR bstr_dup(BSTR b) { return b ? bstr_new(b, bstr_len(b)) : 0; }
 void bstr_free(BSTR b) { if (b) free((uint32_t *)b - 1); }
+
+void bstr_set(BSTR *slot, BSTR b)
+{
+    bstr_free(*slot);
+    *slot = bstr_dup(b);
+}
 
 static char *convert(const char *to, const char *from, const char *in, size_t n, size_t *outn)
 {

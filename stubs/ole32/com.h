@@ -68,6 +68,7 @@ HRESULT give(void *p, void **out);
 typedef struct { void **at; int n; } List;
 void list_add(List *l, void *p);
 void list_del(List *l, int i);
+void list_clear(List *l);
 /* A vtable with no members of its own, and a new object answering iid (only IUnknown when 0). */
 extern void *const VT_PLAIN[];
 void *plain_new(const GUID *iid);
@@ -76,6 +77,8 @@ BSTR bstr_new(const WCHAR *s, uint32_t n);
 uint32_t bstr_len(BSTR b);
 BSTR bstr_dup(BSTR b);
 void bstr_free(BSTR b);
+/* Keeps a copy of b in *slot, dropping what was there. */
+void bstr_set(BSTR *slot, BSTR b);
 BSTR bstr_utf8(const char *s, size_t n);
 char *utf8_of(BSTR b);
 void var_copy(VARIANT *dst, const VARIANT *src);

@@ -22,20 +22,13 @@ static HRESULT get_bstr(BSTR b, BSTR *out)
     return S_OK;
 }
 
-static HRESULT put_bstr(BSTR *slot, BSTR b)
-{
-    bstr_free(*slot);
-    *slot = bstr_dup(b);
-    return S_OK;
-}
-
 static HRESULT sp_get_params(View *me, void **out) { SELF(SharedParams); return give(s->params, out); }
 static HRESULT sp_get_shared(View *me, VBOOL *out) { SELF(SharedParams); *out = s->shared; return S_OK; }
 static HRESULT sp_put_shared(View *me, VBOOL v) { SELF(SharedParams); s->shared = v; return S_OK; }
 static HRESULT sp_get_resource(View *me, void **out) { SELF(SharedParams); return give(s->resource, out); }
 static HRESULT sp_put_resource(View *me, void *v) { SELF(SharedParams); unk_set(&s->resource, v); return S_OK; }
 static HRESULT sp_get_name(View *me, BSTR *out) { SELF(SharedParams); return get_bstr(s->name, out); }
-static HRESULT sp_put_name(View *me, BSTR v) { SELF(SharedParams); return put_bstr(&s->name, v); }
+static HRESULT sp_put_name(View *me, BSTR v) { SELF(SharedParams); bstr_set(&s->name, v); return S_OK; }
 static HRESULT sp_get_values(View *me, void **out) { SELF(SharedParams); return give(s->values, out); }
 static HRESULT sp_get_methods(View *me, void **out) { SELF(SharedParams); return give(s->methods, out); }
 
@@ -115,8 +108,7 @@ static HRESULT ms_remove(View *me, int i)
 static HRESULT ms_clear(View *me)
 {
     SELF(Methods);
-    while (s->items.n)
-        list_del(&s->items, 0);
+    list_clear(&s->items);
     return S_OK;
 }
 
@@ -142,7 +134,7 @@ static void *const VT_METHODS[] = { DISPATCH, ms_enum, ms_item, ms_count, ms_add
 
 #define TEXT(i, get, put) \
     static HRESULT get(View *me, BSTR *out) { SELF(Method); return get_bstr(s->text[i], out); } \
-    static HRESULT put(View *me, BSTR v) { SELF(Method); return put_bstr(&s->text[i], v); }
+    static HRESULT put(View *me, BSTR v) { SELF(Method); bstr_set(&s->text[i], v); return S_OK; }
 TEXT(0, m_get_assembly, m_put_assembly)
 TEXT(1, m_get_method, m_put_method)
 TEXT(2, m_get_category, m_put_category)

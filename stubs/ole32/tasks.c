@@ -224,8 +224,7 @@ static HRESULT t_on_execute_c(View *me, void *context, void *result, void *objec
 static HRESULT t_reset_results(View *me)
 {
     SELF(Task);
-    while (s->results->items.n)
-        list_del(&s->results->items, 0);
+    list_clear(&s->results->items);
     return S_OK;
 }
 
@@ -234,7 +233,7 @@ static HRESULT t_get_state(View *me, int *out) { SELF(Task); *out = s->state; re
 static HRESULT t_get_assembly(View *me, void **out) { SELF(Task); return give(s->assembly, out); }
 static HRESULT t_put_assembly(View *me, void *v) { SELF(Task); unk_set(&s->assembly, v); return S_OK; }
 static HRESULT t_get_sub(View *me, BSTR *out) { SELF(Task); *out = bstr_dup(s->sub); return S_OK; }
-static HRESULT t_put_sub(View *me, BSTR v) { SELF(Task); bstr_free(s->sub); s->sub = bstr_dup(v); return S_OK; }
+static HRESULT t_put_sub(View *me, BSTR v) { SELF(Task); bstr_set(&s->sub, v); return S_OK; }
 static HRESULT t_new_result(View *me, void **out) { return obj_out(plain_new(&IID_IScheduledTaskResult), 0, out); }
 
 static HRESULT t_put_result(View *me, int options, void *value)

@@ -47,10 +47,8 @@ static HRESULT set_event(View *me, int id, BSTR name, BSTR value)
         h = memset(&s->events[s->nevents - 1], 0, sizeof *h);
         h->id = id;
     }
-    bstr_free(h->name);
-    bstr_free(h->value);
-    h->name = bstr_dup(name);
-    h->value = bstr_dup(value);
+    bstr_set(&h->name, name);
+    bstr_set(&h->value, value);
     return S_OK;
 }
 
