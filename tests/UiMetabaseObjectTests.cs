@@ -32,6 +32,8 @@ namespace Dorlalix.P5.Interop.KeFore.Tests
             ui.AfterLoad();
             ui.AddChild(child);
             ui.RemoveChild(child);
+            ui.AddChild(new UiMetabaseObjectParams());
+            ui.ResolveNames(ui);
             ui.SetParent(new Control());
             ui.Save(null);
             bool isDefault = false, cancel = true;

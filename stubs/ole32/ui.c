@@ -5,6 +5,7 @@
 
 static const GUID IID_IUiMetabaseObject = KEFORE(0x5021);
 static const GUID IID_IUiMetabaseObjectParams = KEFORE(0x5023);
+static const GUID IID_IComponent = PLATFORM(0x11);
 
 typedef struct { int id; BSTR name, value; } Handler;
 typedef struct { BSTR id; void *control; } Binding;
@@ -133,6 +134,6 @@ static void *const VT_UI_PARAMS[] = { HOST, get_param_control, set_param_control
 
 void *ui_new(int params)
 {
-    return params ? obj_new(sizeof(Ui), 1, &IID_IUiMetabaseObjectParams, VT_UI_PARAMS)
-        : obj_new(sizeof(Ui), 1, &IID_IUiMetabaseObject, VT_UI);
+    return params ? obj_new(sizeof(Ui), 2, &IID_IUiMetabaseObjectParams, VT_UI_PARAMS, &IID_IComponent, VT_PLAIN)
+        : obj_new(sizeof(Ui), 2, &IID_IUiMetabaseObject, VT_UI, &IID_IComponent, VT_PLAIN);
 }
