@@ -110,6 +110,12 @@ void bstr_set(BSTR *slot, BSTR b)
     *slot = bstr_dup(b);
 }
 
+HRESULT bstr_out(BSTR b, BSTR *out)
+{
+    *out = bstr_dup(b);
+    return S_OK;
+}
+
 static char *convert(const char *to, const char *from, const char *in, size_t n, size_t *outn)
 {
     size_t room = 2 * n + 2;

@@ -79,6 +79,8 @@ BSTR bstr_dup(BSTR b);
 void bstr_free(BSTR b);
 /* Keeps a copy of b in *slot, dropping what was there. */
 void bstr_set(BSTR *slot, BSTR b);
+/* Hands out a copy of b. */
+HRESULT bstr_out(BSTR b, BSTR *out);
 BSTR bstr_utf8(const char *s, size_t n);
 char *utf8_of(BSTR b);
 void var_copy(VARIANT *dst, const VARIANT *src);

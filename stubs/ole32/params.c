@@ -16,18 +16,12 @@ typedef struct { Obj o; List items; uint32_t next_key; } Methods;
 typedef struct { Obj o; BSTR text[5]; int result_type, type; uint32_t key; VARIANT tag; void *params; } Method;
 typedef struct { Obj o; List items; int at; } Enum;
 
-static HRESULT get_bstr(BSTR b, BSTR *out)
-{
-    *out = bstr_dup(b);
-    return S_OK;
-}
-
 static HRESULT sp_get_params(View *me, void **out) { SELF(SharedParams); return give(s->params, out); }
 static HRESULT sp_get_shared(View *me, VBOOL *out) { SELF(SharedParams); *out = s->shared; return S_OK; }
 static HRESULT sp_put_shared(View *me, VBOOL v) { SELF(SharedParams); s->shared = v; return S_OK; }
 static HRESULT sp_get_resource(View *me, void **out) { SELF(SharedParams); return give(s->resource, out); }
 static HRESULT sp_put_resource(View *me, void *v) { SELF(SharedParams); unk_set(&s->resource, v); return S_OK; }
-static HRESULT sp_get_name(View *me, BSTR *out) { SELF(SharedParams); return get_bstr(s->name, out); }
+static HRESULT sp_get_name(View *me, BSTR *out) { SELF(SharedParams); return bstr_out(s->name, out); }
 static HRESULT sp_put_name(View *me, BSTR v) { SELF(SharedParams); bstr_set(&s->name, v); return S_OK; }
 static HRESULT sp_get_values(View *me, void **out) { SELF(SharedParams); return give(s->values, out); }
 static HRESULT sp_get_methods(View *me, void **out) { SELF(SharedParams); return give(s->methods, out); }
@@ -133,7 +127,7 @@ static void *const VT_METHODS[] = { DISPATCH, ms_enum, ms_item, ms_count, ms_add
     ms_find_by_key, ms_remove_by_key };
 
 #define TEXT(i, get, put) \
-    static HRESULT get(View *me, BSTR *out) { SELF(Method); return get_bstr(s->text[i], out); } \
+    static HRESULT get(View *me, BSTR *out) { SELF(Method); return bstr_out(s->text[i], out); } \
     static HRESULT put(View *me, BSTR v) { SELF(Method); bstr_set(&s->text[i], v); return S_OK; }
 TEXT(0, m_get_assembly, m_put_assembly)
 TEXT(1, m_get_method, m_put_method)

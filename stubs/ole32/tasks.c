@@ -232,7 +232,7 @@ static HRESULT t_get_properties(View *me, void **out) { SELF(Task); return give(
 static HRESULT t_get_state(View *me, int *out) { SELF(Task); *out = s->state; return S_OK; }
 static HRESULT t_get_assembly(View *me, void **out) { SELF(Task); return give(s->assembly, out); }
 static HRESULT t_put_assembly(View *me, void *v) { SELF(Task); unk_set(&s->assembly, v); return S_OK; }
-static HRESULT t_get_sub(View *me, BSTR *out) { SELF(Task); *out = bstr_dup(s->sub); return S_OK; }
+static HRESULT t_get_sub(View *me, BSTR *out) { SELF(Task); return bstr_out(s->sub, out); }
 static HRESULT t_put_sub(View *me, BSTR v) { SELF(Task); bstr_set(&s->sub, v); return S_OK; }
 static HRESULT t_new_result(View *me, void **out) { return obj_out(plain_new(&IID_IScheduledTaskResult), 0, out); }
 
