@@ -5,10 +5,10 @@ namespace Dorlalix.P5.Interop.KeFore {
     
     
     /// <summary>
-    /// Flag value 4160 marks the interface as dual and dispatchable, so callers can bind either
+    /// The flags mark the interface as dual and dispatchable, so callers can bind either
     /// through the vtable or through IDispatch by the DispId values below.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("ACE46A40-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
     public interface IScheduledTaskPeriodTimely : IScheduledTaskPeriod {
@@ -18,14 +18,14 @@ namespace Dorlalix.P5.Interop.KeFore {
         ScheduledTaskPeriodType Type { [return: ComAliasName("Dorlalix.P5.Interop.KeFore.ScheduledTaskPeriodType")] get; }
         
         /// <summary>
-        /// TypeLibFunc value 1 marks the method as restricted, so late-bound script callers cannot
+        /// The restricted flag hides the method, so late-bound script callers cannot
         /// see it. Early-bound calls through this interface still reach it.
         /// </summary>
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(14)]
         void SaveToXml([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement Writer);
         
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(16)]
         void LoadFromXml([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement Reader);
         
@@ -65,7 +65,7 @@ namespace Dorlalix.P5.Interop.KeFore {
     /// The same layout rule applies here: inherited members first, in base order, then the weekly
     /// members.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("ACE46AEB-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
     public interface IScheduledTaskPeriodWeekly : IScheduledTaskPeriod {
@@ -74,11 +74,11 @@ namespace Dorlalix.P5.Interop.KeFore {
         [ComAliasName("Dorlalix.P5.Interop.KeFore.ScheduledTaskPeriodType")]
         ScheduledTaskPeriodType Type { [return: ComAliasName("Dorlalix.P5.Interop.KeFore.ScheduledTaskPeriodType")] get; }
         
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(14)]
         void SaveToXml([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement Writer);
         
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(16)]
         void LoadFromXml([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement Reader);
         
@@ -117,7 +117,7 @@ namespace Dorlalix.P5.Interop.KeFore {
     /// The monthly period uses StartTime rather than StartDateTime at DispId 102, and leaves DispId
     /// 104 unused. DispIds must keep matching the type library even where they skip numbers.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("ACE46AEE-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
     public interface IScheduledTaskPeriodMonthly : IScheduledTaskPeriod {
@@ -126,11 +126,11 @@ namespace Dorlalix.P5.Interop.KeFore {
         [ComAliasName("Dorlalix.P5.Interop.KeFore.ScheduledTaskPeriodType")]
         ScheduledTaskPeriodType Type { [return: ComAliasName("Dorlalix.P5.Interop.KeFore.ScheduledTaskPeriodType")] get; }
         
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(14)]
         void SaveToXml([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement Writer);
         
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(16)]
         void LoadFromXml([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement Reader);
         
@@ -179,7 +179,7 @@ namespace Dorlalix.P5.Interop.KeFore {
     /// <summary>
     /// The one-time period adds only a start mode to the shared members.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("ACE46AEF-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
     public interface IScheduledTaskPeriodOneTimeOnly : IScheduledTaskPeriod {
@@ -188,11 +188,11 @@ namespace Dorlalix.P5.Interop.KeFore {
         [ComAliasName("Dorlalix.P5.Interop.KeFore.ScheduledTaskPeriodType")]
         ScheduledTaskPeriodType Type { [return: ComAliasName("Dorlalix.P5.Interop.KeFore.ScheduledTaskPeriodType")] get; }
         
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(14)]
         void SaveToXml([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement Writer);
         
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(16)]
         void LoadFromXml([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement Reader);
         
@@ -226,7 +226,7 @@ namespace Dorlalix.P5.Interop.KeFore {
     /// The daily period follows the same rule as the others: inherited members repeated in base
     /// order, then the daily-specific members from DispId 102.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("ACE46AEA-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
     public interface IScheduledTaskPeriodDaily : IScheduledTaskPeriod {
@@ -235,11 +235,11 @@ namespace Dorlalix.P5.Interop.KeFore {
         [ComAliasName("Dorlalix.P5.Interop.KeFore.ScheduledTaskPeriodType")]
         ScheduledTaskPeriodType Type { [return: ComAliasName("Dorlalix.P5.Interop.KeFore.ScheduledTaskPeriodType")] get; }
         
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(14)]
         void SaveToXml([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement Writer);
         
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(16)]
         void LoadFromXml([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement Reader);
         

@@ -10,7 +10,7 @@ namespace Dorlalix.P5.Interop.KeFore
     /// ComImport with no class interface means every call goes straight to the native object; these
     /// externs have no managed bodies.
     /// </summary>
-    [ComImport(), Guid("ACE46A4A-23ED-4036-9FF0-064D455EFE48"), ClassInterface(ClassInterfaceType.None), TypeLibType(((short)(2)))]
+    [ComImport(), Guid("ACE46A4A-23ED-4036-9FF0-064D455EFE48"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class RepositoryScriptManagerClass : IRepositoryScriptManager, RepositoryScriptManager
     {
 
@@ -27,12 +27,12 @@ namespace Dorlalix.P5.Interop.KeFore
         public virtual extern void LoadScript([In(), MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(ForeIOStreamMarshaler))] Stream Stream);
 
         /// <summary>
-        /// Same load as LoadScript but marshalled through an IStream; TypeLibFunc 1 marks it hidden
-        /// from browsing.
+        /// Same load as LoadScript but marshalled through an IStream; restricted, so hidden from
+        /// browsing.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743823)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void LoadScriptStd([In(), MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(ForeIStreamMarshaler))] Stream Stream);
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.KeFore
     /// <summary>
     /// Runtime-callable wrapper; Export runs entirely in native code.
     /// </summary>
-    [ComImport(), Guid("ACE46AF5-23ED-4036-9FF0-064D455EFE48"), ClassInterface(ClassInterfaceType.None), TypeLibType(((short)(2)))]
+    [ComImport(), Guid("ACE46AF5-23ED-4036-9FF0-064D455EFE48"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ResourceExporterClass : IResourceExporter, ResourceExporter
     {
 

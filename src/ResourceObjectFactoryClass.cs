@@ -10,7 +10,7 @@ namespace Dorlalix.P5.Interop.KeFore
     /// Factory wrapper; the four members implement IMetabaseObjectFactory and must keep its vtable
     /// order.
     /// </summary>
-    [ComImport(), Guid("ACE46AF6-23ED-4036-9FF0-064D455EFE48"), ClassInterface(ClassInterfaceType.None), TypeLibType(((short)(2)))]
+    [ComImport(), Guid("ACE46AF6-23ED-4036-9FF0-064D455EFE48"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ResourceObjectFactoryClass : IMetabaseObjectFactory, ResourceObjectFactory
     {
 

@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.KeFore
     using Dorlalix.P5.Interop.Metabase;
 
 
-    [ComImport(), Guid("ACE46AF3-23ED-4036-9FF0-064D455EFE48"), ClassInterface(ClassInterfaceType.None), TypeLibType(((short)(2)))]
+    [ComImport(), Guid("ACE46AF3-23ED-4036-9FF0-064D455EFE48"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ScheduledTaskClass : IScheduledTask, ScheduledTask
     {
 
@@ -20,12 +20,12 @@ namespace Dorlalix.P5.Interop.KeFore
         public virtual extern IScheduledInvoke CreateInvokeEvent([In()] System.DateTime Current, [In()] int Options=0, [In()] double Second=0.0);
 
         /// <summary>
-        /// Variant taking a bind context; TypeLibFunc 1 hides it from browsing.
+        /// Variant taking a bind context; restricted, so hidden from browsing.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(16)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern IScheduledInvoke CreateInvokeEventC([In(), MarshalAs(UnmanagedType.Interface)] IMetabaseBindContext Context, [In()] System.DateTime Current, [In()] int Options=0, [In()] double Second=0.0);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -38,7 +38,7 @@ namespace Dorlalix.P5.Interop.KeFore
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(20)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void OnExecuteC([In(), MarshalAs(UnmanagedType.Interface)] IMetabaseBindContext Context, [In(), MarshalAs(UnmanagedType.Interface)] IScheduledTaskResult Result, [In(), MarshalAs(UnmanagedType.Interface)] IMetabaseObjectC ObjectC);
 
         [MethodImpl(MethodImplOptions.InternalCall)]

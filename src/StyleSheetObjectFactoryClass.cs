@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.KeFore
     /// <summary>
     /// Factory wrapper; member order follows IMetabaseObjectFactory and must not change.
     /// </summary>
-    [ComImport(), Guid("ACE46AF0-23ED-4036-9FF0-064D455EFE48"), ClassInterface(ClassInterfaceType.None), TypeLibType(((short)(2)))]
+    [ComImport(), Guid("ACE46AF0-23ED-4036-9FF0-064D455EFE48"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class StyleSheetObjectFactoryClass : IMetabaseObjectFactory, StyleSheetObjectFactory
     {
 

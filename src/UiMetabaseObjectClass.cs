@@ -16,21 +16,21 @@ namespace Dorlalix.P5.Interop.KeFore
     [Guid("ACE450B2-23ED-4036-9FF0-064D455EFE48")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Dorlalix.P5.Interop.KeFore.IUiMetabaseObjectEvents\0\0")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class UiMetabaseObjectClass : IUiMetabaseObject, UiMetabaseObject, IUiMetabaseObjectEvents_Event 
     {
         
         /// <summary>
-        /// Hidden members carry TypeLibFunc 1; their DispIds must still match the native library
+        /// Restricted members are hidden; their DispIds must still match the native library
         /// exactly.
         /// </summary>
         [DispId(105)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Save([In()] [MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
         
         [DispId(106)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Load([In()] [MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
         
@@ -39,22 +39,22 @@ namespace Dorlalix.P5.Interop.KeFore
         /// it.
         /// </summary>
         [DispId(107)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void AddChild([In()] [MarshalAs(UnmanagedType.Interface)] IComponent Child);
         
         [DispId(108)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void RemoveChild([In()] [MarshalAs(UnmanagedType.Interface)] IComponent Child);
         
         [DispId(110)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void BindComponents([In()] [MarshalAs(UnmanagedType.Interface)] IForeObject ForeObject);
         
         [DispId(111)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetEvent([In()] int EventDispId);
@@ -64,7 +64,7 @@ namespace Dorlalix.P5.Interop.KeFore
         /// library, not from source order.
         /// </summary>
         [DispId(152)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetEvent([In()] int EventDispId, [In()] [MarshalAs(UnmanagedType.BStr)] string EventName, [In()] [MarshalAs(UnmanagedType.BStr)] string EventValue);
         
@@ -72,7 +72,7 @@ namespace Dorlalix.P5.Interop.KeFore
         /// SuperParent serves as the root when resolving names to components.
         /// </summary>
         [DispId(113)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ResolveNames([In()] [MarshalAs(UnmanagedType.Interface)] IComponent SuperParent);
         
@@ -80,13 +80,13 @@ namespace Dorlalix.P5.Interop.KeFore
         /// Returns a component matched by name; the result is a native interface and may be null.
         /// </summary>
         [DispId(114)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IComponent ResolveName([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
         
         [DispId(116)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void AfterLoad();
         
@@ -95,7 +95,7 @@ namespace Dorlalix.P5.Interop.KeFore
         /// point.
         /// </summary>
         [DispId(118)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FreeConnectionPoint([In()] bool DoFreeComponent);
         
@@ -103,27 +103,27 @@ namespace Dorlalix.P5.Interop.KeFore
         /// BeforeLoad and AfterLoad bracket Load, and their DispIds are not consecutive.
         /// </summary>
         [DispId(151)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void BeforeLoad();
         
         [DispId(153)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetParent([In()] [MarshalAs(UnmanagedType.Interface)] IControl Parent);
         
         [DispId(154)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SaveChildList();
         
         [DispId(155)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void AfterCreateForm();
         
         [DispId(156)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool CheckEventAvailable([In()] int EventDispId);
         
@@ -132,7 +132,7 @@ namespace Dorlalix.P5.Interop.KeFore
         /// should read them back.
         /// </summary>
         [DispId(158)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TestDefault([In(), Out()] ref bool Default, [In(), Out()] ref bool Cancel);
         
@@ -140,17 +140,17 @@ namespace Dorlalix.P5.Interop.KeFore
         /// Calls to LockChildsUpdate should pair with UnlockChildsUpdate.
         /// </summary>
         [DispId(159)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void LockChildsUpdate();
         
         [DispId(160)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void UnlockChildsUpdate();
         
         [DispId(161)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void OnBeforeFree();
         
