@@ -23,7 +23,7 @@ namespace Dorlalix.P5.Interop.KeFore
 		IScheduledInvoke CreateInvokeEvent(
 			[System.Runtime.InteropServices.InAttribute()] System.DateTime Current, 
 			[System.Runtime.InteropServices.InAttribute()] int Options = 0, 
-			[System.Runtime.InteropServices.InAttribute()] double Second = 0.00000000);
+			[System.Runtime.InteropServices.InAttribute()] double Second = 0d);
 
 		/// <summary>
 		/// Restricted variant of CreateInvokeEvent that also takes a metabase bind context; its
@@ -37,7 +37,7 @@ namespace Dorlalix.P5.Interop.KeFore
 			[System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Dorlalix.P5.Interop.Metabase.IMetabaseBindContext Context, 
 			[System.Runtime.InteropServices.InAttribute()] System.DateTime Current, 
 			[System.Runtime.InteropServices.InAttribute()] int Options = 0, 
-			[System.Runtime.InteropServices.InAttribute()] double Second = 0.00000000);
+			[System.Runtime.InteropServices.InAttribute()] double Second = 0d);
 
 		[System.Runtime.InteropServices.DispIdAttribute(18)]
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]

@@ -5,7 +5,7 @@ namespace Dorlalix.P5.Interop.KeFore
 	using System.Runtime.CompilerServices;
 	
 	/// <summary>
-	/// Определяет уровень совместимости с ActiveX объектами <see cref="ScheduledTaskFactoryEx" />.
+	/// Определяет уровень совместимости с ActiveX объектами <see cref="IScheduledTaskFactoryEx" />.
 	/// </summary>
 	[Guid("ACE46A37-23ED-4036-9FF0-064D455EFE48")]
 	[ComImport]
