@@ -74,7 +74,7 @@ static void *const VT_PERIOD[] = { DISPATCH, p_get_type, ok, ok, p_assign, p_nex
     p_get_every, p_put_every };
 
 static HRESULT event_new(Task *task, double start, int options, double second, void **out);
-static HRESULT events_new(Events **out);
+static Events *events_new(void);
 
 static HRESULT i_get_value(View *me, VARIANT *out) { SELF(Invoke); var_copy(out, &s->value); return S_OK; }
 static HRESULT i_put_value(View *me, VARIANT v) { SELF(Invoke); var_clear(&s->value); var_copy(&s->value, &v); return S_OK; }
@@ -86,10 +86,9 @@ static HRESULT e_next(View *me, void **out)
     SELF(Event);
     double at;
     void *e;
-    Events *n;
     TRY(p_next(VIEW0(s->task->period), s->start, &at));
     event_new(s->task, at, s->options, s->second, &e);
-    events_new(&n);
+    Events *n = events_new();
     list_add(&n->items, e);
     unk_release(e);
     return obj_out(n, 0, out);
@@ -142,9 +141,8 @@ static HRESULT es_push(View *me, void *from)
 static HRESULT es_next(View *me, void **out)
 {
     SELF(Events);
-    Events *n;
+    Events *n = events_new();
     void *e;
-    events_new(&n);
     for (int i = 0; i < s->items.n; i++) {
         TRY(CALL(s->items.at[i], 9, (void *, void **))(s->items.at[i], &e));
         es_push(VIEW0(n), e);
@@ -193,10 +191,9 @@ static HRESULT event_new(Task *task, double start, int options, double second, v
     return obj_out(e, 0, out);
 }
 
-static HRESULT events_new(Events **out)
+static Events *events_new(void)
 {
-    *out = obj_new(sizeof **out, 2, &IID_IScheduledInvoke, VT_EVENTS, &IID_IScheduledEvents, VT_EVENTS);
-    return S_OK;
+    return obj_new(sizeof(Events), 2, &IID_IScheduledInvoke, VT_EVENTS, &IID_IScheduledEvents, VT_EVENTS);
 }
 
 static HRESULT t_create_event(View *me, double current, int options, double second, void **out)
